@@ -42,12 +42,8 @@ namespace Tests
             foreach (var type in new[] { typeof(KeyModifiers), typeof(MouseBtn) })
             {
                 var bits = Enum.GetValues(type).Cast<int>().Where(v => v != 0).ToList();
-                int all = bits.Aggregate(0, (acc, v) => acc | v);
                 foreach (int bit in bits)
-                {
                     Assert.Equal(0, bit & (bit - 1));
-                    Assert.Equal(bit, all & bit);
-                }
                 Assert.Equal(bits.Count, bits.Distinct().Count());
             }
         }
